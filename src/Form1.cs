@@ -12,6 +12,81 @@ namespace ExcelXpress2007
 {
     public partial class Form1 : Form
     {
+        // The action the hide button offers; the controls show at the start.
+        internal string ControlVisibility = "Hide Controls";
+        // Which of the ten rotation names the next unpacked lesson gets.
+        internal int DeleteCount = 1;
+        // Nothing in the program registers it, so it starts in trial.
+        internal int TrialMode = 1;
+        internal string AppPath = Application.StartupPath;
+        internal string CommonAppPath = Application.CommonAppDataPath;
+        // Seconds.
+        internal double TotalMovieTime;
+        internal double CurrentMovieTime;
+
+        /// <summary>
+        /// Lists the lessons, NAME.ENCRYPTED in Support\Data, and removes the videos that an earlier
+        /// run left in Support\Control, which would otherwise hold the rotation's names.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            string dataFolder = Directory.CreateDirectory(CommonAppPath + "\\Support\\Data").FullName;
+            string controlFolder = Directory.CreateDirectory(AppPath + "\\Support\\Control").FullName;
+            string[] lessons = Directory.GetFiles(dataFolder, "*.ENCRYPTED");
+            Array.Sort(lessons);
+            foreach (string lesson in lessons)
+            {
+                LessonsComboBox.Items.Add(Path.GetFileNameWithoutExtension(lesson));
+                EncComboBox.Items.Add(Path.GetFileNameWithoutExtension(lesson));
+            }
+            foreach (string video in Directory.GetFiles(controlFolder, "*.wmv"))
+            {
+                File.SetAttributes(video, FileAttributes.Normal);
+                File.Delete(video);
+            }
+            AdjusteSizes();
+        }
+
+        private void Form1_Resize(object sender, EventArgs e)
+        {
+            AdjusteSizes();
+        }
+
+        /// <summary>
+        /// Unpacks the chosen lesson and hands its video to the player.
+        /// </summary>
+        private void LessonsComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            EncComboBox.SelectedIndex = LessonsComboBox.SelectedIndex;
+            Player1.URL = UnZipTheFile(EncComboBox.Text);
+            MovieTimer.Enabled = true;
+        }
+
+        private string GetCurrentMovieTime()
+        {
+            return FormatMovieTime(CurrentMovieTime);
+        }
+
+        private string GetTotalMovieTime()
+        {
+            return FormatMovieTime(TotalMovieTime);
+        }
+
+        // mm:ss in whole seconds. Example: 120 gives "02:00".
+        private static string FormatMovieTime(double seconds)
+        {
+            int whole = checked((int)seconds);
+            return string.Format("{0:00}:{1:00}", whole / 60, whole % 60);
+        }
+
+        /// <summary>
+        /// Closes the main window, which ends the program.
+        /// </summary>
+        private void DoorSlam()
+        {
+            Close();
+        }
+
         /// <summary>
         /// Lays out every panel and button for the current form size. Below the minimum sizes
         /// everything returns to fixed design-time positions; above them the layout is centred
