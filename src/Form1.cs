@@ -254,6 +254,7 @@ namespace ExcelXpress2007
                 UpgradeNowButtonImage.Top = 554;
                 PostReviewPictureBox.Top = 547;
                 HideControlsButtonPanel.Top = checked(WebPanel.Top + 680);
+                HideControlsButtonPanel.Visible = false;
                 ControlVisibility = "Hide Controls";
                 VerticalLine1.Top = WebPanel.Top;
                 VerticalLine2.Top = WebPanel.Top;
@@ -496,7 +497,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "mayg649ovki87.wmv") & DeleteCount == 4)
+                else if (!File.Exists(controlFolder + "mayg649ovki878.wmv") & DeleteCount == 4)
                 {
                     DeleteCount = 5;
                     if (File.Exists(controlFolder + EncComboBox.Text + ".ENCRYPTED"))
@@ -735,8 +736,8 @@ namespace ExcelXpress2007
         }
 
         /// <summary>
-        /// Toggles the state and starts the matching slide timer. Only one timer is started per
-        /// click; the one already running is not stopped.
+        /// Toggles the state, starts the matching slide timer and stops the other one, so that the
+        /// two never slide the panel against each other.
         /// </summary>
         private void HideControlsButtonPictureBox_Click(object sender, EventArgs e)
         {
@@ -744,12 +745,14 @@ namespace ExcelXpress2007
             {
                 ControlVisibility = "Show Controls";
                 HideControlsButtonPictureBox.Image = Resources.ShowControlsButtonUp;
+                ControlShowTimer.Enabled = false;
                 ControlHideTimer.Enabled = true;
             }
             else
             {
                 ControlVisibility = "Hide Controls";
                 HideControlsButtonPictureBox.Image = Resources.HideControlsButtonUp;
+                ControlHideTimer.Enabled = false;
                 ControlShowTimer.Enabled = true;
             }
         }
