@@ -44,12 +44,12 @@ namespace ExcelXpress2007
                 File.SetAttributes(video, FileAttributes.Normal);
                 File.Delete(video);
             }
-            AdjusteSizes();
+            AdjustSizes();
         }
 
         private void Form1_Resize(object sender, EventArgs e)
         {
-            AdjusteSizes();
+            AdjustSizes();
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace ExcelXpress2007
         /// everything returns to fixed design-time positions; above them the layout is centred
         /// horizontally and anchored to the bottom edge.
         /// </summary>
-        private void AdjusteSizes()
+        private void AdjustSizes()
         {
             int formWidth = Width;
             int formHeight = Height;
