@@ -104,24 +104,22 @@ namespace ExcelXpress2007
             int webPanelWidth = 1017;
             int minimumFormWidth = 1032;
             int webPanelHeight = 622;
-            // 1032 is the minimum form width. It matches minimumFormWidth, which is also used
-            // below to grow the screen panel.
-            if (formWidth > 1032)
+            if (formWidth > minimumFormWidth)
             {
                 // Centres the 1017-px panel in the form. Example: with a form width of 1217, Left
                 // = (1217 - 1017) / 2 = 100. The checked cast throws on overflow instead of
                 // wrapping.
-                ControlPanel.Left = checked((int)Math.Round(Math.Round((decimal)(formWidth - controlPanelWidth) / 2m)));
-                HelpPanel.Left = checked((int)Math.Round(Math.Round((decimal)(formWidth - helpPanelWidth) / 2m)));
+                ControlPanel.Left = checked((int)Math.Round((formWidth - controlPanelWidth) / 2m));
+                HelpPanel.Left = checked((int)Math.Round((formWidth - helpPanelWidth) / 2m));
                 // The registration panel is centred with the help panel's width, which is also
                 // 1017.
-                RegistrationPanel.Left = checked((int)Math.Round(Math.Round((decimal)(formWidth - helpPanelWidth) / 2m)));
+                RegistrationPanel.Left = checked((int)Math.Round((formWidth - helpPanelWidth) / 2m));
                 // The screen grows by exactly the extra width beyond 1032. Example: with a form
                 // width of 1217, the screen width is 1217 - 1032 + 1017 = 1202.
                 ScreenPanel.Width = checked(formWidth - minimumFormWidth + screenWidth);
                 // The player control is kept the same size as its hosting panel in both branches.
                 Player1.Width = ScreenPanel.Width;
-                WebPanel.Left = checked((int)Math.Round(Math.Round((decimal)(formWidth - webPanelWidth) / 2m)));
+                WebPanel.Left = checked((int)Math.Round((formWidth - webPanelWidth) / 2m));
                 // The offsets below are each control's design-time X position inside the 1017-px
                 // web area. The else branch uses the same numbers with WebPanel.Left = 0, so the
                 // two branches must be kept in step.
@@ -226,7 +224,7 @@ namespace ExcelXpress2007
                 VerticalLine1.Top = WebPanel.Top;
                 VerticalLine2.Top = WebPanel.Top;
                 HorizontalLine1.Top = WebPanel.Top;
-                HorizontalLine2.Top = checked(WebPanel.Top + 622);
+                HorizontalLine2.Top = checked(WebPanel.Top + webPanelHeight);
                 EmailRegNextButtonPictureBox.Top = checked(WebPanel.Top + 542);
                 EmailRegBackButtonPictureBox.Top = checked(WebPanel.Top + 542);
                 AutoRegWebBackButtonPictureBox.Top = checked(WebPanel.Top + 439);
@@ -259,7 +257,7 @@ namespace ExcelXpress2007
                 VerticalLine1.Top = WebPanel.Top;
                 VerticalLine2.Top = WebPanel.Top;
                 HorizontalLine1.Top = WebPanel.Top;
-                HorizontalLine2.Top = checked(WebPanel.Top + 622);
+                HorizontalLine2.Top = checked(WebPanel.Top + webPanelHeight);
                 EmailRegNextButtonPictureBox.Top = 542;
                 EmailRegBackButtonPictureBox.Top = 542;
                 AutoRegWebBackButtonPictureBox.Top = 439;
@@ -336,7 +334,7 @@ namespace ExcelXpress2007
             double fraction = (duration != 0.0) ? (position / duration) : 0.0;
             // The slider track is 1000 px long. Example: 30 s into a 120 s lesson gives fraction
             // 0.25, so Left is 250.
-            MovieSliderButton.Left = checked((int)Math.Round(Math.Round(fraction * 1000.0)));
+            MovieSliderButton.Left = checked((int)Math.Round(fraction * 1000.0));
             // This is the position again, clamped to 0 when the duration is 0.
             CurrentMovieTime = fraction * duration;
             CurrentTimeText.Text = GetCurrentMovieTime();
