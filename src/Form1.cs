@@ -1,7 +1,4 @@
-using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.FileIO;
 using System;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xceed.FileSystem;
@@ -184,7 +181,7 @@ namespace ExcelXpress2007
                 // Auto-hiding the controls is offered only when the window is both taller than 750
                 // and wider than 1150. Otherwise the screen stops 126 px above the bottom so the
                 // controls stay visible.
-                if (formHeight > 750 & formWidth > 1150)
+                if (formHeight > 750 && formWidth > 1150)
                 {
                     // In this branch the screen extends to 42 px from the bottom, underneath where
                     // the control panel slides.
@@ -193,7 +190,7 @@ namespace ExcelXpress2007
                     // "Show Controls" means the controls were previously hidden. Re-enabling the
                     // hide timer slides them back out of view at the new height, because the line
                     // above has just reset the panel's Top.
-                    if (Operators.CompareString(ControlVisibility, "Show Controls", false) == 0)
+                    if (ControlVisibility == "Show Controls")
                     {
                         HideControlsButtonPictureBox.Image = Resources.ShowControlsButtonUp;
                         ControlHideTimer.Enabled = true;
@@ -351,7 +348,7 @@ namespace ExcelXpress2007
         {
             string result = "";
             // An empty name never touches the file system; it calls DoorSlam instead.
-            if (Operators.CompareString(TheZipFileName, "", false) == 0)
+            if (TheZipFileName == "")
             {
                 DoorSlam();
             }
@@ -399,7 +396,7 @@ namespace ExcelXpress2007
                 // 10 and then wrapping back to 1. A branch runs only when the count matches and
                 // its target name is free. If the target still exists, no branch runs, the count
                 // does not advance, and "" is returned.
-                if (!File.Exists(controlFolder + "Z6v7483bd98.wmv") & DeleteCount == 1)
+                if (!File.Exists(controlFolder + "Z6v7483bd98.wmv") && DeleteCount == 1)
                 {
                     // The count advances before the rename, even when the extracted file turns out
                     // to be missing.
@@ -437,7 +434,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "V2v5D5639J.wmv") & DeleteCount == 2)
+                else if (!File.Exists(controlFolder + "V2v5D5639J.wmv") && DeleteCount == 2)
                 {
                     DeleteCount = 3;
                     if (File.Exists(controlFolder + EncComboBox.Text + ".ENCRYPTED"))
@@ -466,7 +463,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "Ab65fc8e4556.wmv") & DeleteCount == 3)
+                else if (!File.Exists(controlFolder + "Ab65fc8e4556.wmv") && DeleteCount == 3)
                 {
                     DeleteCount = 4;
                     if (File.Exists(controlFolder + EncComboBox.Text + ".ENCRYPTED"))
@@ -495,7 +492,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "mayg649ovki878.wmv") & DeleteCount == 4)
+                else if (!File.Exists(controlFolder + "mayg649ovki878.wmv") && DeleteCount == 4)
                 {
                     DeleteCount = 5;
                     if (File.Exists(controlFolder + EncComboBox.Text + ".ENCRYPTED"))
@@ -524,7 +521,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "lpon7896gvt.wmv") & DeleteCount == 5)
+                else if (!File.Exists(controlFolder + "lpon7896gvt.wmv") && DeleteCount == 5)
                 {
                     DeleteCount = 6;
                     if (File.Exists(controlFolder + EncComboBox.Text + ".ENCRYPTED"))
@@ -553,7 +550,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "1cxg378s45g.wmv") & DeleteCount == 6)
+                else if (!File.Exists(controlFolder + "1cxg378s45g.wmv") && DeleteCount == 6)
                 {
                     DeleteCount = 7;
                     if (File.Exists(controlFolder + EncComboBox.Text + ".ENCRYPTED"))
@@ -582,7 +579,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "n987b6fje645.wmv") & DeleteCount == 7)
+                else if (!File.Exists(controlFolder + "n987b6fje645.wmv") && DeleteCount == 7)
                 {
                     DeleteCount = 8;
                     if (File.Exists(controlFolder + EncComboBox.Text + ".ENCRYPTED"))
@@ -611,7 +608,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "b9m7857hfds.wmv") & DeleteCount == 8)
+                else if (!File.Exists(controlFolder + "b9m7857hfds.wmv") && DeleteCount == 8)
                 {
                     DeleteCount = 9;
                     if (File.Exists(controlFolder + EncComboBox.Text + ".ENCRYPTED"))
@@ -640,7 +637,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "xx5438jbuyt54.wmv") & DeleteCount == 9)
+                else if (!File.Exists(controlFolder + "xx5438jbuyt54.wmv") && DeleteCount == 9)
                 {
                     DeleteCount = 10;
                     if (File.Exists(controlFolder + EncComboBox.Text + ".ENCRYPTED"))
@@ -669,7 +666,7 @@ namespace ExcelXpress2007
                         }
                     }
                 }
-                else if (!File.Exists(controlFolder + "qv674gyd768g7.wmv") & DeleteCount == 10)
+                else if (!File.Exists(controlFolder + "qv674gyd768g7.wmv") && DeleteCount == 10)
                 {
                     // Wrapping back to 1 closes the ten-name cycle.
                     DeleteCount = 1;
@@ -711,7 +708,7 @@ namespace ExcelXpress2007
         /// </summary>
         private void HideControlsButtonPictureBox_MouseEnter(object sender, EventArgs e)
         {
-            if (Operators.CompareString(ControlVisibility, "Hide Controls", false) == 0)
+            if (ControlVisibility == "Hide Controls")
             {
                 HideControlsButtonPictureBox.Image = Resources.HideControlsButtonOver;
             }
@@ -723,7 +720,7 @@ namespace ExcelXpress2007
 
         private void HideControlsButtonPictureBox_MouseLeave(object sender, EventArgs e)
         {
-            if (Operators.CompareString(ControlVisibility, "Hide Controls", false) == 0)
+            if (ControlVisibility == "Hide Controls")
             {
                 HideControlsButtonPictureBox.Image = Resources.HideControlsButtonUp;
             }
@@ -739,7 +736,7 @@ namespace ExcelXpress2007
         /// </summary>
         private void HideControlsButtonPictureBox_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(ControlVisibility, "Hide Controls", false) == 0)
+            if (ControlVisibility == "Hide Controls")
             {
                 ControlVisibility = "Show Controls";
                 HideControlsButtonPictureBox.Image = Resources.ShowControlsButtonUp;
